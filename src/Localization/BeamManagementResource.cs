@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.BeamManagement.Localization;
+
+public class BeamManagementResource
+{
+
+}
