@@ -1,6 +1,7 @@
 // Stand-in for Volo.Abp.Authorization and Volo.Abp.MultiTenancy.Abstractions, which are not
 // served: the authorization module and the permission definition types that the provider calls.
 using System.Collections.Generic;
+using Volo.Abp.DependencyInjection;
 using Volo.Abp.Localization;
 
 namespace Volo.Abp.Authorization
@@ -15,7 +16,7 @@ namespace Volo.Abp.Authorization.Permissions
         void Define(IPermissionDefinitionContext context);
     }
 
-    public abstract class PermissionDefinitionProvider : IPermissionDefinitionProvider
+    public abstract class PermissionDefinitionProvider : IPermissionDefinitionProvider, ITransientDependency
     {
         public abstract void Define(IPermissionDefinitionContext context);
     }
@@ -23,6 +24,27 @@ namespace Volo.Abp.Authorization.Permissions
     public interface IPermissionDefinitionContext
     {
         PermissionGroupDefinition AddGroup(string name, LocalizableString displayName);
+    }
+
+    // Runs every registered provider once and holds the groups that they define.
+    public class PermissionDefinitionManager : IPermissionDefinitionContext, ISingletonDependency
+    {
+        public List<PermissionGroupDefinition> Groups { get; } = [];
+
+        public PermissionDefinitionManager(IEnumerable<IPermissionDefinitionProvider> providers)
+        {
+            foreach (var provider in providers)
+            {
+                provider.Define(this);
+            }
+        }
+
+        public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName)
+        {
+            var group = new PermissionGroupDefinition(name, displayName);
+            Groups.Add(group);
+            return group;
+        }
     }
 
     public class PermissionGroupDefinition(string name, LocalizableString displayName)
