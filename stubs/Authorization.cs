@@ -1,6 +1,4 @@
-// Stand-in for Volo.Abp.Authorization and Volo.Abp.MultiTenancy.Abstractions, which are not
-// served: the authorization module and the permission definition types that the provider calls.
-using System.Collections.Generic;
+// Stand-in for Volo.Abp.Authorization and Volo.Abp.MultiTenancy.Abstractions (not served).
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Localization;
 
@@ -26,52 +24,39 @@ namespace Volo.Abp.Authorization.Permissions
         PermissionGroupDefinition AddGroup(string name, LocalizableString displayName);
     }
 
-    // Runs every registered provider once and holds the groups that they define.
     public class PermissionDefinitionManager : IPermissionDefinitionContext, ISingletonDependency
     {
         public List<PermissionGroupDefinition> Groups { get; } = [];
 
-        public PermissionDefinitionManager(IEnumerable<IPermissionDefinitionProvider> providers)
-        {
-            foreach (var provider in providers)
-            {
-                provider.Define(this);
-            }
-        }
+        public PermissionDefinitionManager(IEnumerable<IPermissionDefinitionProvider> providers) =>
+            providers.ToList().ForEach(provider => provider.Define(this));
 
         public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName)
         {
-            var group = new PermissionGroupDefinition(name, displayName);
-            Groups.Add(group);
-            return group;
+            Groups.Add(new(name, displayName));
+            return Groups[^1];
         }
     }
 
-    public class PermissionGroupDefinition(string name, LocalizableString displayName)
+    public record PermissionGroupDefinition(string Name, LocalizableString DisplayName)
     {
-        public string Name => name;
-        public LocalizableString DisplayName => displayName;
         public List<PermissionDefinition> Permissions { get; } = [];
 
         public PermissionDefinition AddPermission(string name, LocalizableString displayName)
         {
-            var permission = new PermissionDefinition(name, displayName);
-            Permissions.Add(permission);
-            return permission;
+            Permissions.Add(new(name, displayName));
+            return Permissions[^1];
         }
     }
 
-    public class PermissionDefinition(string name, LocalizableString displayName)
+    public record PermissionDefinition(string Name, LocalizableString DisplayName)
     {
-        public string Name => name;
-        public LocalizableString DisplayName => displayName;
         public List<PermissionDefinition> Children { get; } = [];
 
         public PermissionDefinition AddChild(string name, LocalizableString displayName)
         {
-            var child = new PermissionDefinition(name, displayName);
-            Children.Add(child);
-            return child;
+            Children.Add(new(name, displayName));
+            return Children[^1];
         }
     }
 }

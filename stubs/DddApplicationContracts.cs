@@ -1,21 +1,14 @@
-// Stand-in for Volo.Abp.Ddd.Application.Contracts, which is not served: its module, the DTO
-// bases and the application service interfaces that the beam contracts use.
-using System.Collections.Generic;
-using System.Threading.Tasks;
+// Stand-in for Volo.Abp.Ddd.Application.Contracts (not served).
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Modularity;
 
 namespace Volo.Abp.Application
 {
-    public class AbpDddApplicationContractsModule : AbpModule;
+    public class AbpDddApplicationContractsModule : Modularity.AbpModule;
 }
 
 namespace Volo.Abp.Application.Dtos
 {
-    public class FullAuditedEntityDto<TKey>
-    {
-        public TKey Id { get; set; }
-    }
+    public class FullAuditedEntityDto<TKey> { public TKey Id { get; set; } }
 
     public class PagedAndSortedResultRequestDto
     {
@@ -24,15 +17,9 @@ namespace Volo.Abp.Application.Dtos
         public string Sorting { get; set; }
     }
 
-    public class ListResultDto<T>
-    {
-        public IReadOnlyList<T> Items { get; set; }
-    }
+    public class ListResultDto<T> { public IReadOnlyList<T> Items { get; set; } }
 
-    public class PagedResultDto<T> : ListResultDto<T>
-    {
-        public long TotalCount { get; set; }
-    }
+    public class PagedResultDto<T> : ListResultDto<T> { public long TotalCount { get; set; } }
 }
 
 namespace Volo.Abp.Application.Services

@@ -1,6 +1,4 @@
-// Stand-in for Volo.Abp.ObjectExtending, which is not served: the extra property dictionary and
-// the extensible object base that the beam DTOs use.
-using System.Collections.Generic;
+// Stand-in for Volo.Abp.ObjectExtending (not served).
 using Volo.Abp.Data;
 
 namespace Volo.Abp.Data

@@ -1,5 +1,4 @@
-// Stand-in for the project management module's application contracts, this product's other
-// module, which no registry serves: only the module class that beam management depends on.
+// Stand-in for this product's project management contracts module (not served).
 namespace Zalvotia.Ics.ProjectManagement;
 
 public class ProjectManagementApplicationContractsModule : Volo.Abp.Modularity.AbpModule;
