@@ -63,5 +63,5 @@ namespace Volo.Abp.Authorization.Permissions
 
 namespace Volo.Abp.MultiTenancy
 {
-    public enum MultiTenancySides { Tenant = 1, Host = 2, Both = 3 }
+    public enum MultiTenancySides;
 }
